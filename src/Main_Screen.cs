@@ -48,6 +48,10 @@ namespace Peldevio.ApplicationFramework.Generated
 			((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
 		}
 
+		private void InitializeObjects()
+		{
+		}
+
 		private void InitializeEndInits()
 		{
 			((System.ComponentModel.ISupportInitialize)(this)).EndInit();

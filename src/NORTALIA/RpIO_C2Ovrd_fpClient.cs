@@ -27,7 +27,7 @@ namespace Peldevio.ApplicationFramework.Generated
 {
     #region Class Alarms
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-    public class Alarms : Peldevio.ApplicationFramework.Common.Runtime.Background
+    public class Alarms : Background
     {
     	
     	#region Component Designer generated code		

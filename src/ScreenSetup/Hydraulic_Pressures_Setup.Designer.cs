@@ -7,7 +7,7 @@ namespace Peldevio.ApplicationFramework.Generated
     /// Represents the Peldevio.ApplicationFramework.Generated.Hydraulic_Pressures_Setup screen.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class Hydraulic_Pressures_Setup : global::Peldevio.ApplicationFramework.Controls.Controls.Background
+    public class Hydraulic_Pressures_Setup : Background
     {
         
         private global::Peldevio.ApplicationFramework.Controls.Controls.RectangleCF m_Rectangle7;

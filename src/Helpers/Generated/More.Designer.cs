@@ -23,7 +23,7 @@ namespace Peldevio.ApplicationFramework.Generated
     
     /// <summary>Background class that represents More</summary>
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class More : Peldevio.ApplicationFramework.Controls.Controls.Background
+    public class More : Background
     {
         #region Variables
         

@@ -1,0 +1,6 @@
+namespace Peldevio.ApplicationFramework.Generated
+{
+    public class Motor_Alarms : Background
+    {
+    }
+}
