@@ -64,7 +64,10 @@ namespace Peldevio.ApplicationFramework.Common.Data
         {
             m_Target = target;
             for (Type type = target.GetType(); m_Property == null && type != null; type = type.BaseType)
-                m_Property = type.GetProperty(PropertyName, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+            {
+                PropertyInfo property = type.GetProperty(PropertyName, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (property != null && property.CanWrite) m_Property = property;
+            }
             if (m_Property == null) throw new ArgumentException("No property " + PropertyName + " on " + target.GetType().Name);
             m_Proxy.DataItem.ValueChange += (sender, e) => Push();
             if (UpdateMode != DataSourceUpdateMode.Never)

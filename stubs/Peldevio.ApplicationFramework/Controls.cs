@@ -82,9 +82,15 @@ namespace Peldevio.ApplicationFramework.Controls.RollerPanel
             OnValidated(EventArgs.Empty);
         }
 
+        /// <summary>The text of the interval that holds the value.</summary>
+        public override string Text
+        {
+            get { return (IntervalMapper == null ? null : IntervalMapper.Map(Value.ToDouble())) ?? base.Text; }
+        }
+
         protected internal override void PaintContent(System.Drawing.Graphics g)
         {
-            base.PaintContent(g);
+            PaintFrame(g);
             int index = SelectedIndex, row = Height / 3;
             for (int offset = -1; offset <= 1; offset++)
             {
