@@ -391,6 +391,37 @@ namespace Peldevio.ApplicationFramework.Generated
 		    base.Dispose( disposing );
 		}
 		
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void ConnectDataBindings()
+		{
+			base.ConnectDataBindings();
+			this.Default_AlarmItem0.DataBindings.Add(new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AL_SPU_PhaseA"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default));
+			this.Default_AlarmItem1.DataBindings.Add(new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AL_SPU_PhaseB"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default));
+			this.Default_AlarmItem2.DataBindings.Add(new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AL_SPU_PhaseC"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default));
+			this.Default_AlarmItem3.DataBindings.Add(new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AL_SPU_BearingDE"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default));
+			this.Default_AlarmItem4.DataBindings.Add(new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AL_SPU_BearingNDE"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default));
+			this.Default_AlarmItem5.DataBindings.Add(new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AL_SPU_Blower"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default));
+			this.Default_AlarmItem6.DataBindings.Add(new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AL_Estop"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default));
+			this.Default_AlarmItem7.DataBindings.Add(new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AL_Shutdown"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default));
+			this.Default_AlarmItem8.DataBindings.Add(new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ShutDown_SPU_WindingA"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default));
+			this.Default_AlarmItem9.DataBindings.Add(new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ShutDown_SPU_WindingB"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default));
+			this.Default_AlarmItem10.DataBindings.Add(new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ShutDown_SPU_WindingC"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default));
+			this.Default_AlarmItem11.DataBindings.Add(new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ShutDown_SPU_DeBearing"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default));
+			this.Default_AlarmItem12.DataBindings.Add(new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ShutDown_SPU_NdeBearing"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default));
+			this.Default_AlarmItem13.DataBindings.Add(new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AL_HPU_PhaseA"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default));
+			this.Default_AlarmItem14.DataBindings.Add(new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AL_HPU_PhaseB"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default));
+			this.Default_AlarmItem15.DataBindings.Add(new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AL_HPU_PhaseC"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default));
+			this.Default_AlarmItem16.DataBindings.Add(new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AL_HPU_BearingDE"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default));
+			this.Default_AlarmItem17.DataBindings.Add(new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AL_HPU_BearingNDE"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default));
+			this.Default_AlarmItem18.DataBindings.Add(new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AL_HPU_Blower"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default));
+			this.Default_AlarmItem19.DataBindings.Add(new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ShutDown_HPU_WindingA"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default));
+			this.Default_AlarmItem20.DataBindings.Add(new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ShutDown_HPU_WindingB"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default));
+			this.Default_AlarmItem21.DataBindings.Add(new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ShutDown_HPU_WindingC"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default));
+			this.Default_AlarmItem22.DataBindings.Add(new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ShutDown_HPU_DeBearing"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default));
+			this.Default_AlarmItem23.DataBindings.Add(new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.ShutDown_HPU_NdeBearing"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default));
+			this.Default_AlarmItem24.DataBindings.Add(new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AL_VfdFault"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default));
+		}
+		
 		// <summary>Instantiate objects.</summary>
 		private void InitializeObjectCreations()
 		{
@@ -513,7 +544,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.Default_AlarmItem0.Name = "Default_AlarmItem0";
 			this.Default_AlarmItem0.OutputDevices = null;
 			this.Default_AlarmItem0.RepeatCount = true;
-			this.Default_AlarmItem0.TriggerValue = 0;
+			this.Default_AlarmItem0.TriggerValue = 1;
 			// 
 			// Default_AlarmItem1
 			// 
@@ -531,7 +562,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.Default_AlarmItem1.Name = "Default_AlarmItem1";
 			this.Default_AlarmItem1.OutputDevices = null;
 			this.Default_AlarmItem1.RepeatCount = true;
-			this.Default_AlarmItem1.TriggerValue = 0;
+			this.Default_AlarmItem1.TriggerValue = 1;
 			// 
 			// Default_AlarmItem2
 			// 
@@ -549,7 +580,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.Default_AlarmItem2.Name = "Default_AlarmItem2";
 			this.Default_AlarmItem2.OutputDevices = null;
 			this.Default_AlarmItem2.RepeatCount = true;
-			this.Default_AlarmItem2.TriggerValue = 0;
+			this.Default_AlarmItem2.TriggerValue = 1;
 			// 
 			// Default_AlarmItem3
 			// 
@@ -567,7 +598,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.Default_AlarmItem3.Name = "Default_AlarmItem3";
 			this.Default_AlarmItem3.OutputDevices = null;
 			this.Default_AlarmItem3.RepeatCount = true;
-			this.Default_AlarmItem3.TriggerValue = 0;
+			this.Default_AlarmItem3.TriggerValue = 1;
 			// 
 			// Default_AlarmItem4
 			// 
@@ -585,7 +616,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.Default_AlarmItem4.Name = "Default_AlarmItem4";
 			this.Default_AlarmItem4.OutputDevices = null;
 			this.Default_AlarmItem4.RepeatCount = true;
-			this.Default_AlarmItem4.TriggerValue = 0;
+			this.Default_AlarmItem4.TriggerValue = 1;
 			// 
 			// Default_AlarmItem5
 			// 
@@ -603,7 +634,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.Default_AlarmItem5.Name = "Default_AlarmItem5";
 			this.Default_AlarmItem5.OutputDevices = null;
 			this.Default_AlarmItem5.RepeatCount = true;
-			this.Default_AlarmItem5.TriggerValue = 0;
+			this.Default_AlarmItem5.TriggerValue = 1;
 			// 
 			// Default_AlarmItem6
 			// 
@@ -621,7 +652,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.Default_AlarmItem6.Name = "Default_AlarmItem6";
 			this.Default_AlarmItem6.OutputDevices = null;
 			this.Default_AlarmItem6.RepeatCount = true;
-			this.Default_AlarmItem6.TriggerValue = 0;
+			this.Default_AlarmItem6.TriggerValue = 1;
 			// 
 			// Default_AlarmItem7
 			// 
@@ -639,7 +670,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.Default_AlarmItem7.Name = "Default_AlarmItem7";
 			this.Default_AlarmItem7.OutputDevices = null;
 			this.Default_AlarmItem7.RepeatCount = true;
-			this.Default_AlarmItem7.TriggerValue = 0;
+			this.Default_AlarmItem7.TriggerValue = 1;
 			// 
 			// Default_AlarmItem8
 			// 
@@ -657,7 +688,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.Default_AlarmItem8.Name = "Default_AlarmItem8";
 			this.Default_AlarmItem8.OutputDevices = null;
 			this.Default_AlarmItem8.RepeatCount = true;
-			this.Default_AlarmItem8.TriggerValue = 0;
+			this.Default_AlarmItem8.TriggerValue = 1;
 			// 
 			// Default_AlarmItem9
 			// 
@@ -675,7 +706,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.Default_AlarmItem9.Name = "Default_AlarmItem9";
 			this.Default_AlarmItem9.OutputDevices = null;
 			this.Default_AlarmItem9.RepeatCount = true;
-			this.Default_AlarmItem9.TriggerValue = 0;
+			this.Default_AlarmItem9.TriggerValue = 1;
 			// 
 			// Default_AlarmItem10
 			// 
@@ -693,7 +724,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.Default_AlarmItem10.Name = "Default_AlarmItem10";
 			this.Default_AlarmItem10.OutputDevices = null;
 			this.Default_AlarmItem10.RepeatCount = true;
-			this.Default_AlarmItem10.TriggerValue = 0;
+			this.Default_AlarmItem10.TriggerValue = 1;
 			// 
 			// Default_AlarmItem11
 			// 
@@ -711,7 +742,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.Default_AlarmItem11.Name = "Default_AlarmItem11";
 			this.Default_AlarmItem11.OutputDevices = null;
 			this.Default_AlarmItem11.RepeatCount = true;
-			this.Default_AlarmItem11.TriggerValue = 0;
+			this.Default_AlarmItem11.TriggerValue = 1;
 			// 
 			// Default_AlarmItem12
 			// 
@@ -729,7 +760,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.Default_AlarmItem12.Name = "Default_AlarmItem12";
 			this.Default_AlarmItem12.OutputDevices = null;
 			this.Default_AlarmItem12.RepeatCount = true;
-			this.Default_AlarmItem12.TriggerValue = 0;
+			this.Default_AlarmItem12.TriggerValue = 1;
 			// 
 			// Default_AlarmItem13
 			// 
@@ -747,7 +778,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.Default_AlarmItem13.Name = "Default_AlarmItem13";
 			this.Default_AlarmItem13.OutputDevices = null;
 			this.Default_AlarmItem13.RepeatCount = true;
-			this.Default_AlarmItem13.TriggerValue = 0;
+			this.Default_AlarmItem13.TriggerValue = 1;
 			// 
 			// Default_AlarmItem14
 			// 
@@ -765,7 +796,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.Default_AlarmItem14.Name = "Default_AlarmItem14";
 			this.Default_AlarmItem14.OutputDevices = null;
 			this.Default_AlarmItem14.RepeatCount = true;
-			this.Default_AlarmItem14.TriggerValue = 0;
+			this.Default_AlarmItem14.TriggerValue = 1;
 			// 
 			// Default_AlarmItem15
 			// 
@@ -783,7 +814,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.Default_AlarmItem15.Name = "Default_AlarmItem15";
 			this.Default_AlarmItem15.OutputDevices = null;
 			this.Default_AlarmItem15.RepeatCount = true;
-			this.Default_AlarmItem15.TriggerValue = 0;
+			this.Default_AlarmItem15.TriggerValue = 1;
 			// 
 			// Default_AlarmItem16
 			// 
@@ -801,7 +832,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.Default_AlarmItem16.Name = "Default_AlarmItem16";
 			this.Default_AlarmItem16.OutputDevices = null;
 			this.Default_AlarmItem16.RepeatCount = true;
-			this.Default_AlarmItem16.TriggerValue = 0;
+			this.Default_AlarmItem16.TriggerValue = 1;
 			// 
 			// Default_AlarmItem17
 			// 
@@ -819,7 +850,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.Default_AlarmItem17.Name = "Default_AlarmItem17";
 			this.Default_AlarmItem17.OutputDevices = null;
 			this.Default_AlarmItem17.RepeatCount = true;
-			this.Default_AlarmItem17.TriggerValue = 0;
+			this.Default_AlarmItem17.TriggerValue = 1;
 			// 
 			// Default_AlarmItem18
 			// 
@@ -837,7 +868,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.Default_AlarmItem18.Name = "Default_AlarmItem18";
 			this.Default_AlarmItem18.OutputDevices = null;
 			this.Default_AlarmItem18.RepeatCount = true;
-			this.Default_AlarmItem18.TriggerValue = 0;
+			this.Default_AlarmItem18.TriggerValue = 1;
 			// 
 			// Default_AlarmItem19
 			// 
@@ -855,7 +886,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.Default_AlarmItem19.Name = "Default_AlarmItem19";
 			this.Default_AlarmItem19.OutputDevices = null;
 			this.Default_AlarmItem19.RepeatCount = true;
-			this.Default_AlarmItem19.TriggerValue = 0;
+			this.Default_AlarmItem19.TriggerValue = 1;
 			// 
 			// Default_AlarmItem20
 			// 
@@ -873,7 +904,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.Default_AlarmItem20.Name = "Default_AlarmItem20";
 			this.Default_AlarmItem20.OutputDevices = null;
 			this.Default_AlarmItem20.RepeatCount = true;
-			this.Default_AlarmItem20.TriggerValue = 0;
+			this.Default_AlarmItem20.TriggerValue = 1;
 			// 
 			// Default_AlarmItem21
 			// 
@@ -891,7 +922,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.Default_AlarmItem21.Name = "Default_AlarmItem21";
 			this.Default_AlarmItem21.OutputDevices = null;
 			this.Default_AlarmItem21.RepeatCount = true;
-			this.Default_AlarmItem21.TriggerValue = 0;
+			this.Default_AlarmItem21.TriggerValue = 1;
 			// 
 			// Default_AlarmItem22
 			// 
@@ -909,7 +940,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.Default_AlarmItem22.Name = "Default_AlarmItem22";
 			this.Default_AlarmItem22.OutputDevices = null;
 			this.Default_AlarmItem22.RepeatCount = true;
-			this.Default_AlarmItem22.TriggerValue = 0;
+			this.Default_AlarmItem22.TriggerValue = 1;
 			// 
 			// Default_AlarmItem23
 			// 
@@ -927,7 +958,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.Default_AlarmItem23.Name = "Default_AlarmItem23";
 			this.Default_AlarmItem23.OutputDevices = null;
 			this.Default_AlarmItem23.RepeatCount = true;
-			this.Default_AlarmItem23.TriggerValue = 0;
+			this.Default_AlarmItem23.TriggerValue = 1;
 			// 
 			// Default_AlarmItem24
 			// 
@@ -945,7 +976,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.Default_AlarmItem24.Name = "Default_AlarmItem24";
 			this.Default_AlarmItem24.OutputDevices = null;
 			this.Default_AlarmItem24.RepeatCount = true;
-			this.Default_AlarmItem24.TriggerValue = 0;
+			this.Default_AlarmItem24.TriggerValue = 1;
 			Default.AlarmItems.Add(this.Default_AlarmItem0);
 			Default.AlarmItems.Add(this.Default_AlarmItem1);
 			Default.AlarmItems.Add(this.Default_AlarmItem2);

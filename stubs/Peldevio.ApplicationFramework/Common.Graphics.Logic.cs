@@ -33,7 +33,8 @@ namespace Peldevio.ApplicationFramework.Common.Graphics.Logic
         {
             if (EndColor.IsEmpty || Direction == FillDirection.None || Direction == FillDirection.Solid || bounds.Width <= 0 || bounds.Height <= 0)
                 return new SolidBrush(Color);
-            return new LinearGradientBrush(bounds, Color, EndColor, GradientMode);
+            bool reversed = Direction == FillDirection.RightToLeft || Direction == FillDirection.BottomToTop || Direction == FillDirection.Up;
+            return new LinearGradientBrush(bounds, reversed ? EndColor : Color, reversed ? Color : EndColor, GradientMode);
         }
 
         private LinearGradientMode GradientMode

@@ -170,6 +170,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.btnDischargeMotorPower.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnDischargeMotorPower_MouseUp);
 			this.UpButton.Click += new System.EventHandler(this.UpButton_Click);
 			this.DownButton.Click += new System.EventHandler(this.DownButton_Click);
+			this.Button1.Click += new System.EventHandler(this.btnLogout_Click);
 			this.m_btnHome.Click +=  m_btnHome_Action_Click;
 			this.m_btnAlarms.Click +=  m_btnAlarms_Action_Click;
 			this.m_btnDiag.Click +=  m_btnDiag_Action_Click;
