@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
+using Peldevio.ApplicationFramework.Common.Dynamics;
 using Peldevio.ApplicationFramework.Common.Runtime;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Tools.OpcClient;
@@ -70,6 +71,9 @@ namespace Peldevio.ApplicationFramework.Common.Data
             }
             if (m_Property == null) throw new ArgumentException("No property " + PropertyName + " on " + target.GetType().Name);
             m_Proxy.DataItem.ValueChange += (sender, e) => Push();
+            // An expression may read any tag: its result is evaluated again whenever a tag changes.
+            if (m_Converter is BoolDynamicsConverterCF && ((BoolDynamicsConverterCF)m_Converter).HasExpression)
+                GlobalDataItem.AnyValueChange += (sender, e) => Push();
             if (UpdateMode != DataSourceUpdateMode.Never)
             {
                 EventInfo changed = target.GetType().GetEvent(UpdateMode == DataSourceUpdateMode.OnValidation ? "Validated" : PropertyName + "Changed");

@@ -93,9 +93,14 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
             m_TrueValue = trueValue;
         }
 
+        internal bool HasExpression
+        {
+            get { return !string.IsNullOrEmpty(m_Expression); }
+        }
+
         public object Convert(VariantValue value, Type targetType)
         {
-            if (!string.IsNullOrEmpty(m_Expression))
+            if (HasExpression)
                 value = GlobalsBase.FindObject<ExpressionManager>().Evaluate(m_Expression, value);
             return value.Equals(m_TrueValue);
         }

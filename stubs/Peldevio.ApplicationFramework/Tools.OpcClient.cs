@@ -19,6 +19,9 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
 
         public event ValueChangedEventHandler ValueChange;
 
+        /// <summary>Raised after any data item changed its value.</summary>
+        internal static event EventHandler AnyValueChange;
+
         public VariantValue Value
         {
             get { return m_Value; }
@@ -28,6 +31,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
                 VariantValue oldValue = m_Value;
                 m_Value = value;
                 ValueChange?.Invoke(this, new ValueChangedEventArgs(oldValue, value));
+                AnyValueChange?.Invoke(this, EventArgs.Empty);
             }
         }
 
