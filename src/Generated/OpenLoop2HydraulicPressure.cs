@@ -1,6 +1,1063 @@
+using Peldevio.ApplicationFramework.Interfaces;
+using System;
+using System.Collections.Generic;
+using Peldevio.ApplicationFramework.Controls;
+using Peldevio.ApplicationFramework.Common.Graphics;
+using Peldevio.ApplicationFramework.Common.Graphics.Logic;
+using Peldevio.ApplicationFramework.Common.Graphics.Collections;
+using Peldevio.ApplicationFramework.Common.Graphics.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using Peldevio.ApplicationFramework.Controls.Controls;
+using Peldevio.ApplicationFramework.Controls.Symbol;
+using System.ComponentModel;
+using Peldevio.ApplicationFramework.Common.Alias;
+using Peldevio.ApplicationFramework.Common.Alias.Entities;
+using Peldevio.ApplicationFramework.Common.Data;
+using Peldevio.ApplicationFramework.Common.Dynamics;
+using Peldevio.ApplicationFramework.Common.Animation;
+using Peldevio.ApplicationFramework.Common.Graphics.Primitives;
+using Peldevio.ApplicationFramework.Controls.Script;
+using Peldevio.ApplicationFramework.Tools.MultiLanguage;
+
 namespace Peldevio.ApplicationFramework.Generated
 {
+    /// <summary>
+    /// Screen OpenLoop2HydraulicPressure
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
     public class OpenLoop2HydraulicPressure : Background
     {
+
+        private SymbolViewboxCF m_SymbolControl2;
+
+        private SymbolViewboxCF m_SymbolControl1;
+
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text5;
+
+        private Peldevio.ApplicationFramework.Controls.Symbol.PictureCF m_Picture1;
+
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text15;
+
+        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric1;
+
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text1;
+
+        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric2;
+
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text2;
+
+        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_numFullScaleCounts;
+
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text3;
+
+        private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnGetFullScale;
+
+        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_AnalogNumeric4;
+
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text6;
+
+        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_numMinScaleCounts;
+
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text7;
+
+        private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnGetMinScale;
+
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text8;
+
+        private Peldevio.ApplicationFramework.Controls.Symbol.PictureCF m_Picture2;
+
+        private Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric m_numCurrentCounts;
+
+        private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnSave;
+
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_lblSave;
+
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text9;
+
+        private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text10;
+
+        private System.ComponentModel.IContainer components;
+
+        private Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF messagelibrarydynamicsconvertercf1;
+
+        private Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF messagelibrarydynamicsconvertercf2;
+
+        private void btnGetMinScale_Click(object sender, EventArgs e)
+        {
+            Globals.Tags.OpenLoop2HydPress_MinScaleCounts.Value = Globals.Tags.OpenLoop2HydPress_CurrentCounts_Hidden.Value;
+        }
+
+        private void btnGetFullScale_Click(object sender, EventArgs e)
+        {
+            Globals.Tags.OpenLoop2HydPress_FullScaleCounts.Value = Globals.Tags.OpenLoop2HydPress_CurrentCounts_Hidden.Value;
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            Globals.Tags.ButtonPress.SetAnalog(7);
+        }
+
+        private void lblSave_MouseUp(object sender, MouseEventArgs e)
+        {
+            Globals.Tags.ButtonPress.SetAnalog(7);
+        }
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public OpenLoop2HydraulicPressure()
+        {
+            InitializeComponent();
+            this.btnGetFullScale.Click += btnGetFullScale_Click;
+            this.btnGetMinScale.Click += btnGetMinScale_Click;
+            this.btnSave.Click += btnSave_Click;
+            this.lblSave.MouseUp += lblSave_MouseUp;
+            this.m_Picture1.MouseUp += m_Picture1_Action_MouseUp;
+            this.m_Text15.MouseUp += m_Text15_Action_MouseUp;
+            ApplyLanguageInternal();
+        }
+
+        /// <summary>
+        /// Control SymbolControl2
+        /// </summary>
+        protected Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter SymbolControl2
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter>(m_SymbolControl2);
+            }
+        }
+
+        /// <summary>
+        /// Control SymbolControl1
+        /// </summary>
+        protected Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter SymbolControl1
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter>(m_SymbolControl1);
+            }
+        }
+
+        /// <summary>
+        /// Control Text5
+        /// </summary>
+        protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text5
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text5);
+            }
+        }
+
+        /// <summary>
+        /// Control Picture1
+        /// </summary>
+        protected Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter Picture1
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter>(m_Picture1);
+            }
+        }
+
+        /// <summary>
+        /// Control Text15
+        /// </summary>
+        protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text15
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text15);
+            }
+        }
+
+        /// <summary>
+        /// Control AnalogNumeric1
+        /// </summary>
+        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AnalogNumeric1
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AnalogNumeric1);
+            }
+        }
+
+        /// <summary>
+        /// Control Text1
+        /// </summary>
+        protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text1
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text1);
+            }
+        }
+
+        /// <summary>
+        /// Control AnalogNumeric2
+        /// </summary>
+        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AnalogNumeric2
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AnalogNumeric2);
+            }
+        }
+
+        /// <summary>
+        /// Control Text2
+        /// </summary>
+        protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text2
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text2);
+            }
+        }
+
+        /// <summary>
+        /// Control numFullScaleCounts
+        /// </summary>
+        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter numFullScaleCounts
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_numFullScaleCounts);
+            }
+        }
+
+        /// <summary>
+        /// Control Text3
+        /// </summary>
+        protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text3
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text3);
+            }
+        }
+
+        /// <summary>
+        /// Control btnGetFullScale
+        /// </summary>
+        protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter btnGetFullScale
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_btnGetFullScale);
+            }
+        }
+
+        /// <summary>
+        /// Control AnalogNumeric4
+        /// </summary>
+        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AnalogNumeric4
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_AnalogNumeric4);
+            }
+        }
+
+        /// <summary>
+        /// Control Text6
+        /// </summary>
+        protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text6
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text6);
+            }
+        }
+
+        /// <summary>
+        /// Control numMinScaleCounts
+        /// </summary>
+        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter numMinScaleCounts
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_numMinScaleCounts);
+            }
+        }
+
+        /// <summary>
+        /// Control Text7
+        /// </summary>
+        protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text7
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text7);
+            }
+        }
+
+        /// <summary>
+        /// Control btnGetMinScale
+        /// </summary>
+        protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter btnGetMinScale
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_btnGetMinScale);
+            }
+        }
+
+        /// <summary>
+        /// Control Text8
+        /// </summary>
+        protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text8
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text8);
+            }
+        }
+
+        /// <summary>
+        /// Control Picture2
+        /// </summary>
+        protected Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter Picture2
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter>(m_Picture2);
+            }
+        }
+
+        /// <summary>
+        /// Control numCurrentCounts
+        /// </summary>
+        protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter numCurrentCounts
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter>(m_numCurrentCounts);
+            }
+        }
+
+        /// <summary>
+        /// Control btnSave
+        /// </summary>
+        protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter btnSave
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_btnSave);
+            }
+        }
+
+        /// <summary>
+        /// Control lblSave
+        /// </summary>
+        protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter lblSave
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_lblSave);
+            }
+        }
+
+        /// <summary>
+        /// Control Text9
+        /// </summary>
+        protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text9
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text9);
+            }
+        }
+
+        /// <summary>
+        /// Control Text10
+        /// </summary>
+        protected Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter Text10
+        {
+            get
+            {
+                return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(m_Text10);
+            }
+        }
+
+        /// <summary>
+        /// Method that contains the initialization code
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.messagelibrarydynamicsconvertercf2 = new Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF();
+            this.messagelibrarydynamicsconvertercf1 = new Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF();
+            this.components = new System.ComponentModel.Container();
+            Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper m_btnGetFullScale_3_SymbolIntervalMapper = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+            Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper m_btnGetMinScale_3_SymbolIntervalMapper = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+            Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper m_btnSave_9_SymbolIntervalMapper = new Peldevio.ApplicationFramework.Common.Dynamics.SymbolIntervalMapper();
+            Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver m_Text9_21_MessageLibraryGroupResolver = new Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
+            Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver m_Text10_21_MessageLibraryGroupResolver = new Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryGroupResolver();
+            this.m_SymbolControl2 = new Peldevio.ApplicationFramework.Controls.Controls.SymbolViewboxCF();
+            this.m_SymbolControl1 = new Peldevio.ApplicationFramework.Controls.Controls.SymbolViewboxCF();
+            this.m_Text5 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
+            this.m_Picture1 = new Peldevio.ApplicationFramework.Controls.Symbol.PictureCF();
+            this.m_Text15 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
+            this.m_AnalogNumeric1 = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Text1 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
+            this.m_AnalogNumeric2 = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Text2 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
+            this.m_numFullScaleCounts = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Text3 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
+            this.m_btnGetFullScale = new Peldevio.ApplicationFramework.Controls.Controls.Button();
+            this.m_AnalogNumeric4 = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Text6 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
+            this.m_numMinScaleCounts = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_Text7 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
+            this.m_btnGetMinScale = new Peldevio.ApplicationFramework.Controls.Controls.Button();
+            this.m_Text8 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
+            this.m_Picture2 = new Peldevio.ApplicationFramework.Controls.Symbol.PictureCF();
+            this.m_numCurrentCounts = new Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric();
+            this.m_btnSave = new Peldevio.ApplicationFramework.Controls.Controls.Button();
+            this.m_lblSave = new Peldevio.ApplicationFramework.Controls.Controls.Label();
+            this.m_Text9 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
+            this.m_Text10 = new Peldevio.ApplicationFramework.Controls.Controls.Label();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Picture1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text15)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_numFullScaleCounts)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_btnGetFullScale)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_numMinScaleCounts)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_btnGetMinScale)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Picture2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_numCurrentCounts)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_btnSave)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_lblSave)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text10)).BeginInit();
+            this.SuspendLayout();
+            this.BorderStyle = Peldevio.ApplicationFramework.Interfaces.ScreenBorderStyle.None;
+            this.ControlBox = false;
+            // 
+            // m_SymbolControl2
+            // 
+            this.m_SymbolControl2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_SymbolControl2.BlinkDynamicsValue = false;
+            this.m_SymbolControl2.EnabledDynamicsValue = true;
+            this.m_SymbolControl2.Height = 197;
+            this.m_SymbolControl2.IndicatorMargin = null;
+            this.m_SymbolControl2.Left = 213;
+            this.m_SymbolControl2.Name = "m_SymbolControl2";
+            this.m_SymbolControl2.ScreenOwnerName = "OpenLoop2HydraulicPressure";
+            this.m_SymbolControl2.Top = 357;
+            this.m_SymbolControl2.Value = 0D;
+            this.m_SymbolControl2.VisibleDynamicsValue = true;
+            this.m_SymbolControl2.Width = 240;
+            // 
+            // m_SymbolControl1
+            // 
+            this.m_SymbolControl1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_SymbolControl1.BlinkDynamicsValue = false;
+            this.m_SymbolControl1.EnabledDynamicsValue = true;
+            this.m_SymbolControl1.Height = 197;
+            this.m_SymbolControl1.IndicatorMargin = null;
+            this.m_SymbolControl1.Left = 213;
+            this.m_SymbolControl1.Name = "m_SymbolControl1";
+            this.m_SymbolControl1.ScreenOwnerName = "OpenLoop2HydraulicPressure";
+            this.m_SymbolControl1.Top = 149;
+            this.m_SymbolControl1.Value = 0D;
+            this.m_SymbolControl1.VisibleDynamicsValue = true;
+            this.m_SymbolControl1.Width = 240;
+            // 
+            // m_Text5
+            // 
+            this.m_Text5.AutoSize = false;
+            this.m_Text5.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(0, 5, 81), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_Text5.BlinkDynamicsValue = false;
+            this.m_Text5.Bold = true;
+            this.m_Text5.EnabledDynamicsValue = true;
+            this.m_Text5.FontSizePixels = 24;
+            this.m_Text5.Foreground = System.Drawing.Color.FromArgb(255, 255, 255);
+            this.m_Text5.Height = 34;
+            this.m_Text5.Left = 168;
+            this.m_Text5.Name = "m_Text5";
+            this.m_Text5.ScreenOwnerName = "OpenLoop2HydraulicPressure";
+            this.m_Text5.TextHorizontalAlignment = "Center";
+            this.m_Text5.TextVerticalAlignment = "Center";
+            this.m_Text5.Top = 82;
+            this.m_Text5.VisibleDynamicsValue = true;
+            this.m_Text5.Width = 613;
+            // 
+            // m_Picture1
+            // 
+            this.m_Picture1.BlinkDynamicsValue = false;
+            this.m_Picture1.EnabledDynamicsValue = true;
+            this.m_Picture1.Height = 65;
+            this.m_Picture1.Left = 624;
+            this.m_Picture1.Name = "m_Picture1";
+            this.m_Picture1.ScreenOwnerName = "OpenLoop2HydraulicPressure";
+            this.m_Picture1.Stretch = true;
+            this.m_Picture1.SymbolName = "arrow2_blue2";
+            this.m_Picture1.Top = 455;
+            this.m_Picture1.VisibleDynamicsValue = true;
+            this.m_Picture1.Width = 65;
+            // 
+            // m_Text15
+            // 
+            this.m_Text15.AutoSize = false;
+            this.m_Text15.BlinkDynamicsValue = false;
+            this.m_Text15.Bold = true;
+            this.m_Text15.EnabledDynamicsValue = true;
+            this.m_Text15.FontFamily = "Arial Unicode MS";
+            this.m_Text15.FontSizePixels = 22;
+            this.m_Text15.Foreground = System.Drawing.Color.FromArgb(8, 90, 128);
+            this.m_Text15.Height = 36;
+            this.m_Text15.Left = 590;
+            this.m_Text15.Name = "m_Text15";
+            this.m_Text15.ScreenOwnerName = "OpenLoop2HydraulicPressure";
+            this.m_Text15.TextHorizontalAlignment = "Center";
+            this.m_Text15.Top = 523;
+            this.m_Text15.VisibleDynamicsValue = true;
+            this.m_Text15.Width = 136;
+            // 
+            // m_AnalogNumeric1
+            // 
+            this.m_AnalogNumeric1.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.TopLeftToLower);
+            this.m_AnalogNumeric1.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.At315);
+            this.m_AnalogNumeric1.BlinkDynamicsValue = false;
+            this.m_AnalogNumeric1.Bold = true;
+            this.m_AnalogNumeric1.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_AnalogNumeric1.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.m_AnalogNumeric1.EnabledDynamicsValue = true;
+            this.m_AnalogNumeric1.FontFamily = "Arial Unicode MS";
+            this.m_AnalogNumeric1.FontSizePixels = 22;
+            this.m_AnalogNumeric1.Height = 42;
+            this.m_AnalogNumeric1.Left = 512;
+            this.m_AnalogNumeric1.Name = "m_AnalogNumeric1";
+            this.m_AnalogNumeric1.NumberOfDecimals = 4;
+            this.m_AnalogNumeric1.ScreenOwnerName = "OpenLoop2HydraulicPressure";
+            this.m_AnalogNumeric1.Top = 194;
+            this.m_AnalogNumeric1.VisibleDynamicsValue = true;
+            this.m_AnalogNumeric1.Width = 169;
+            // 
+            // m_Text1
+            // 
+            this.m_Text1.AutoSize = false;
+            this.m_Text1.BlinkDynamicsValue = false;
+            this.m_Text1.Bold = true;
+            this.m_Text1.EnabledDynamicsValue = true;
+            this.m_Text1.FontFamily = "Arial Unicode MS";
+            this.m_Text1.FontSizePixels = 22;
+            this.m_Text1.Height = 42;
+            this.m_Text1.Left = 494;
+            this.m_Text1.Name = "m_Text1";
+            this.m_Text1.ScreenOwnerName = "OpenLoop2HydraulicPressure";
+            this.m_Text1.TextHorizontalAlignment = "Center";
+            this.m_Text1.Top = 152;
+            this.m_Text1.VisibleDynamicsValue = true;
+            this.m_Text1.Width = 206;
+            // 
+            // m_AnalogNumeric2
+            // 
+            this.m_AnalogNumeric2.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.TopLeftToLower);
+            this.m_AnalogNumeric2.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.At315);
+            this.m_AnalogNumeric2.BlinkDynamicsValue = false;
+            this.m_AnalogNumeric2.Bold = true;
+            this.m_AnalogNumeric2.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_AnalogNumeric2.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.m_AnalogNumeric2.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
+            this.m_AnalogNumeric2.EnabledDynamicsValue = true;
+            this.m_AnalogNumeric2.FontFamily = "Arial Unicode MS";
+            this.m_AnalogNumeric2.FontSizePixels = 22;
+            this.m_AnalogNumeric2.Height = 42;
+            this.m_AnalogNumeric2.Left = 236;
+            this.m_AnalogNumeric2.Name = "m_AnalogNumeric2";
+            this.m_AnalogNumeric2.ScreenOwnerName = "OpenLoop2HydraulicPressure";
+            this.m_AnalogNumeric2.Top = 194;
+            this.m_AnalogNumeric2.VisibleDynamicsValue = true;
+            this.m_AnalogNumeric2.Width = 125;
+            // 
+            // m_Text2
+            // 
+            this.m_Text2.AutoSize = false;
+            this.m_Text2.BlinkDynamicsValue = false;
+            this.m_Text2.Bold = true;
+            this.m_Text2.EnabledDynamicsValue = true;
+            this.m_Text2.FontFamily = "Arial Unicode MS";
+            this.m_Text2.FontSizePixels = 22;
+            this.m_Text2.Height = 42;
+            this.m_Text2.Left = 226;
+            this.m_Text2.Name = "m_Text2";
+            this.m_Text2.ScreenOwnerName = "OpenLoop2HydraulicPressure";
+            this.m_Text2.Top = 152;
+            this.m_Text2.VisibleDynamicsValue = true;
+            this.m_Text2.Width = 234;
+            // 
+            // m_numFullScaleCounts
+            // 
+            this.m_numFullScaleCounts.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.TopLeftToLower);
+            this.m_numFullScaleCounts.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.At315);
+            this.m_numFullScaleCounts.BlinkDynamicsValue = false;
+            this.m_numFullScaleCounts.Bold = true;
+            this.m_numFullScaleCounts.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_numFullScaleCounts.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.m_numFullScaleCounts.EnabledDynamicsValue = true;
+            this.m_numFullScaleCounts.FontFamily = "Arial Unicode MS";
+            this.m_numFullScaleCounts.FontSizePixels = 22;
+            this.m_numFullScaleCounts.Height = 42;
+            this.m_numFullScaleCounts.Left = 236;
+            this.m_numFullScaleCounts.Name = "m_numFullScaleCounts";
+            this.m_numFullScaleCounts.NumberOfDecimals = 4;
+            this.m_numFullScaleCounts.ScreenOwnerName = "OpenLoop2HydraulicPressure";
+            this.m_numFullScaleCounts.Top = 290;
+            this.m_numFullScaleCounts.VisibleDynamicsValue = true;
+            this.m_numFullScaleCounts.Width = 125;
+            // 
+            // m_Text3
+            // 
+            this.m_Text3.AutoSize = false;
+            this.m_Text3.BlinkDynamicsValue = false;
+            this.m_Text3.Bold = true;
+            this.m_Text3.EnabledDynamicsValue = true;
+            this.m_Text3.FontFamily = "Arial Unicode MS";
+            this.m_Text3.FontSizePixels = 22;
+            this.m_Text3.Height = 42;
+            this.m_Text3.Left = 226;
+            this.m_Text3.Name = "m_Text3";
+            this.m_Text3.ScreenOwnerName = "OpenLoop2HydraulicPressure";
+            this.m_Text3.Top = 248;
+            this.m_Text3.VisibleDynamicsValue = true;
+            this.m_Text3.Width = 234;
+            // 
+            // m_btnGetFullScale
+            // 
+            this.m_btnGetFullScale.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+            this.m_btnGetFullScale.BlinkDynamicsValue = false;
+            this.m_btnGetFullScale.Bold = true;
+            this.m_btnGetFullScale.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(112, 112, 112), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_btnGetFullScale.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.m_btnGetFullScale.EnabledDynamicsValue = true;
+            this.m_btnGetFullScale.FontFamily = "Arial Unicode MS";
+            this.m_btnGetFullScale.FontSizePixels = 22;
+            this.m_btnGetFullScale.Height = 43;
+            this.m_btnGetFullScale.ImageMargin = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(0D, 1D, 0D, 1D);
+            this.m_btnGetFullScale.IndicatorMargin = null;
+            this.m_btnGetFullScale.Left = 373;
+            this.m_btnGetFullScale.Name = "m_btnGetFullScale";
+            this.m_btnGetFullScale.ScreenOwnerName = "OpenLoop2HydraulicPressure";
+            this.m_btnGetFullScale.SymbolHeight = 35;
+            this.m_btnGetFullScale.SymbolIntervalMapper = m_btnGetFullScale_3_SymbolIntervalMapper;
+            this.m_btnGetFullScale.SymbolName = "camera3";
+            this.m_btnGetFullScale.SymbolTransparent = true;
+            this.m_btnGetFullScale.SymbolWidth = 45;
+            this.m_btnGetFullScale.TextHeight = 30;
+            this.m_btnGetFullScale.TextValue = 0D;
+            this.m_btnGetFullScale.TextWidth = 56;
+            this.m_btnGetFullScale.Top = 289;
+            this.m_btnGetFullScale.Value = 0D;
+            this.m_btnGetFullScale.VisibleDynamicsValue = true;
+            this.m_btnGetFullScale.Width = 66;
+            // 
+            // m_AnalogNumeric4
+            // 
+            this.m_AnalogNumeric4.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.TopLeftToLower);
+            this.m_AnalogNumeric4.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.At315);
+            this.m_AnalogNumeric4.BlinkDynamicsValue = false;
+            this.m_AnalogNumeric4.Bold = true;
+            this.m_AnalogNumeric4.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_AnalogNumeric4.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.m_AnalogNumeric4.DisplayFormat = Peldevio.ApplicationFramework.Interfaces.AnalogNumericDisplayFormat.Decimal;
+            this.m_AnalogNumeric4.EnabledDynamicsValue = true;
+            this.m_AnalogNumeric4.FontFamily = "Arial Unicode MS";
+            this.m_AnalogNumeric4.FontSizePixels = 22;
+            this.m_AnalogNumeric4.Height = 42;
+            this.m_AnalogNumeric4.Left = 236;
+            this.m_AnalogNumeric4.Name = "m_AnalogNumeric4";
+            this.m_AnalogNumeric4.ScreenOwnerName = "OpenLoop2HydraulicPressure";
+            this.m_AnalogNumeric4.Top = 402;
+            this.m_AnalogNumeric4.VisibleDynamicsValue = true;
+            this.m_AnalogNumeric4.Width = 125;
+            // 
+            // m_Text6
+            // 
+            this.m_Text6.AutoSize = false;
+            this.m_Text6.BlinkDynamicsValue = false;
+            this.m_Text6.Bold = true;
+            this.m_Text6.EnabledDynamicsValue = true;
+            this.m_Text6.FontFamily = "Arial Unicode MS";
+            this.m_Text6.FontSizePixels = 22;
+            this.m_Text6.Height = 42;
+            this.m_Text6.Left = 226;
+            this.m_Text6.Name = "m_Text6";
+            this.m_Text6.ScreenOwnerName = "OpenLoop2HydraulicPressure";
+            this.m_Text6.Top = 360;
+            this.m_Text6.VisibleDynamicsValue = true;
+            this.m_Text6.Width = 234;
+            // 
+            // m_numMinScaleCounts
+            // 
+            this.m_numMinScaleCounts.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.TopLeftToLower);
+            this.m_numMinScaleCounts.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.At315);
+            this.m_numMinScaleCounts.BlinkDynamicsValue = false;
+            this.m_numMinScaleCounts.Bold = true;
+            this.m_numMinScaleCounts.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_numMinScaleCounts.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.m_numMinScaleCounts.EnabledDynamicsValue = true;
+            this.m_numMinScaleCounts.FontFamily = "Arial Unicode MS";
+            this.m_numMinScaleCounts.FontSizePixels = 22;
+            this.m_numMinScaleCounts.Height = 42;
+            this.m_numMinScaleCounts.Left = 236;
+            this.m_numMinScaleCounts.Name = "m_numMinScaleCounts";
+            this.m_numMinScaleCounts.NumberOfDecimals = 4;
+            this.m_numMinScaleCounts.ScreenOwnerName = "OpenLoop2HydraulicPressure";
+            this.m_numMinScaleCounts.Top = 498;
+            this.m_numMinScaleCounts.VisibleDynamicsValue = true;
+            this.m_numMinScaleCounts.Width = 125;
+            // 
+            // m_Text7
+            // 
+            this.m_Text7.AutoSize = false;
+            this.m_Text7.BlinkDynamicsValue = false;
+            this.m_Text7.Bold = true;
+            this.m_Text7.EnabledDynamicsValue = true;
+            this.m_Text7.FontFamily = "Arial Unicode MS";
+            this.m_Text7.FontSizePixels = 22;
+            this.m_Text7.Height = 42;
+            this.m_Text7.Left = 226;
+            this.m_Text7.Name = "m_Text7";
+            this.m_Text7.ScreenOwnerName = "OpenLoop2HydraulicPressure";
+            this.m_Text7.Top = 456;
+            this.m_Text7.VisibleDynamicsValue = true;
+            this.m_Text7.Width = 234;
+            // 
+            // m_btnGetMinScale
+            // 
+            this.m_btnGetMinScale.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.TopToBottom);
+            this.m_btnGetMinScale.BlinkDynamicsValue = false;
+            this.m_btnGetMinScale.Bold = true;
+            this.m_btnGetMinScale.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(112, 112, 112), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_btnGetMinScale.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.m_btnGetMinScale.EnabledDynamicsValue = true;
+            this.m_btnGetMinScale.FontFamily = "Arial Unicode MS";
+            this.m_btnGetMinScale.FontSizePixels = 22;
+            this.m_btnGetMinScale.Height = 43;
+            this.m_btnGetMinScale.ImageMargin = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(0D, 1D, 0D, 1D);
+            this.m_btnGetMinScale.IndicatorMargin = null;
+            this.m_btnGetMinScale.Left = 373;
+            this.m_btnGetMinScale.Name = "m_btnGetMinScale";
+            this.m_btnGetMinScale.ScreenOwnerName = "OpenLoop2HydraulicPressure";
+            this.m_btnGetMinScale.SymbolHeight = 35;
+            this.m_btnGetMinScale.SymbolIntervalMapper = m_btnGetMinScale_3_SymbolIntervalMapper;
+            this.m_btnGetMinScale.SymbolName = "camera3";
+            this.m_btnGetMinScale.SymbolTransparent = true;
+            this.m_btnGetMinScale.SymbolWidth = 45;
+            this.m_btnGetMinScale.TextHeight = 30;
+            this.m_btnGetMinScale.TextValue = 0D;
+            this.m_btnGetMinScale.TextWidth = 56;
+            this.m_btnGetMinScale.Top = 497;
+            this.m_btnGetMinScale.Value = 0D;
+            this.m_btnGetMinScale.VisibleDynamicsValue = true;
+            this.m_btnGetMinScale.Width = 66;
+            // 
+            // m_Text8
+            // 
+            this.m_Text8.AutoSize = false;
+            this.m_Text8.BlinkDynamicsValue = false;
+            this.m_Text8.Bold = true;
+            this.m_Text8.EnabledDynamicsValue = true;
+            this.m_Text8.FontFamily = "Arial Unicode MS";
+            this.m_Text8.FontSizePixels = 22;
+            this.m_Text8.Height = 104;
+            this.m_Text8.Left = 466;
+            this.m_Text8.MultiLine = true;
+            this.m_Text8.Name = "m_Text8";
+            this.m_Text8.ScreenOwnerName = "OpenLoop2HydraulicPressure";
+            this.m_Text8.Top = 289;
+            this.m_Text8.VisibleDynamicsValue = true;
+            this.m_Text8.Width = 244;
+            this.m_Text8.WordWrap = true;
+            // 
+            // m_Picture2
+            // 
+            this.m_Picture2.BlinkDynamicsValue = false;
+            this.m_Picture2.EnabledDynamicsValue = true;
+            this.m_Picture2.Height = 30;
+            this.m_Picture2.Left = 581;
+            this.m_Picture2.Name = "m_Picture2";
+            this.m_Picture2.ScreenOwnerName = "OpenLoop2HydraulicPressure";
+            this.m_Picture2.SymbolName = "camera small";
+            this.m_Picture2.Top = 291;
+            this.m_Picture2.VisibleDynamicsValue = true;
+            this.m_Picture2.Width = 39;
+            // 
+            // m_numCurrentCounts
+            // 
+            this.m_numCurrentCounts.Background = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(255, 255, 255), System.Drawing.Color.FromArgb(212, 208, 200), Peldevio.ApplicationFramework.Interfaces.FillDirection.TopLeftToLower);
+            this.m_numCurrentCounts.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(2, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.At315);
+            this.m_numCurrentCounts.BlinkDynamicsValue = false;
+            this.m_numCurrentCounts.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(127, 157, 185), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_numCurrentCounts.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.m_numCurrentCounts.EnabledDynamicsValue = true;
+            this.m_numCurrentCounts.FontSizePixels = 20;
+            this.m_numCurrentCounts.Height = 30;
+            this.m_numCurrentCounts.Left = 550;
+            this.m_numCurrentCounts.Name = "m_numCurrentCounts";
+            this.m_numCurrentCounts.ScreenOwnerName = "OpenLoop2HydraulicPressure";
+            this.m_numCurrentCounts.Top = 410;
+            this.m_numCurrentCounts.Visible = false;
+            this.m_numCurrentCounts.VisibleDynamicsValue = true;
+            this.m_numCurrentCounts.Width = 100;
+            // 
+            // m_btnSave
+            // 
+            this.m_btnSave.BlinkDynamicsValue = false;
+            this.m_btnSave.Bold = true;
+            this.m_btnSave.BorderBrush = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(7, 90, 9), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.LeftToRight);
+            this.m_btnSave.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
+            this.m_btnSave.EnabledDynamicsValue = true;
+            this.m_btnSave.FontFamily = "Arial Unicode MS";
+            this.m_btnSave.FontSizePixels = 22;
+            this.m_btnSave.Height = 75;
+            this.m_btnSave.ImageHorizontalAlignment = "Left";
+            this.m_btnSave.ImageMargin = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF();
+            this.m_btnSave.ImageStretch = true;
+            this.m_btnSave.IndicatorMargin = null;
+            this.m_btnSave.Left = 494;
+            this.m_btnSave.MultiLine = true;
+            this.m_btnSave.Name = "m_btnSave";
+            this.m_btnSave.ScreenOwnerName = "OpenLoop2HydraulicPressure";
+            this.m_btnSave.SymbolHeight = 69;
+            this.m_btnSave.SymbolIntervalMapper = m_btnSave_9_SymbolIntervalMapper;
+            this.m_btnSave.SymbolName = "dossierdownload";
+            this.m_btnSave.SymbolWidth = 69;
+            this.m_btnSave.TextHeight = 30;
+            this.m_btnSave.TextHorizontalAlignment = "Left";
+            this.m_btnSave.TextMargin = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(65D, 100D, 2D, 2D);
+            this.m_btnSave.TextValue = 0D;
+            this.m_btnSave.TextWidth = 2;
+            this.m_btnSave.Top = 450;
+            this.m_btnSave.Transparent = true;
+            this.m_btnSave.Value = 0D;
+            this.m_btnSave.VisibleDynamicsValue = true;
+            this.m_btnSave.Width = 75;
+            this.m_btnSave.WordWrap = true;
+            // 
+            // m_lblSave
+            // 
+            this.m_lblSave.AutoSize = false;
+            this.m_lblSave.BlinkDynamicsValue = false;
+            this.m_lblSave.Bold = true;
+            this.m_lblSave.EnabledDynamicsValue = true;
+            this.m_lblSave.FontFamily = "Arial Unicode MS";
+            this.m_lblSave.FontSizePixels = 22;
+            this.m_lblSave.Height = 36;
+            this.m_lblSave.Left = 464;
+            this.m_lblSave.Name = "m_lblSave";
+            this.m_lblSave.ScreenOwnerName = "OpenLoop2HydraulicPressure";
+            this.m_lblSave.TextHorizontalAlignment = "Center";
+            this.m_lblSave.Top = 523;
+            this.m_lblSave.VisibleDynamicsValue = true;
+            this.m_lblSave.Width = 136;
+            // 
+            // m_Text9
+            // 
+            this.m_Text9.AutoSize = false;
+            this.m_Text9.BlinkDynamicsValue = false;
+            this.m_Text9.Bold = true;
+            this.m_Text9.EnabledDynamicsValue = true;
+            this.m_Text9.FontFamily = "Arial Unicode MS";
+            this.m_Text9.FontSizePixels = 22;
+            this.m_Text9.Height = 42;
+            this.m_Text9.Left = 366;
+            this.m_Text9.Name = "m_Text9";
+            this.m_Text9.ScreenOwnerName = "OpenLoop2HydraulicPressure";
+            this.m_Text9.Top = 196;
+            this.m_Text9.VisibleDynamicsValue = true;
+            this.m_Text9.Width = 138;
+
+            this.messagelibrarydynamicsconvertercf1.MessageLibraryGroupName = "PressureGroup";
+            this.messagelibrarydynamicsconvertercf1.MessageLibraryGroupResolver = m_Text9_21_MessageLibraryGroupResolver;
+            // 
+            // m_Text10
+            // 
+            this.m_Text10.AutoSize = false;
+            this.m_Text10.BlinkDynamicsValue = false;
+            this.m_Text10.Bold = true;
+            this.m_Text10.EnabledDynamicsValue = true;
+            this.m_Text10.FontFamily = "Arial Unicode MS";
+            this.m_Text10.FontSizePixels = 22;
+            this.m_Text10.Height = 42;
+            this.m_Text10.Left = 366;
+            this.m_Text10.Name = "m_Text10";
+            this.m_Text10.ScreenOwnerName = "OpenLoop2HydraulicPressure";
+            this.m_Text10.Top = 404;
+            this.m_Text10.VisibleDynamicsValue = true;
+            this.m_Text10.Width = 234;
+
+            this.messagelibrarydynamicsconvertercf2.MessageLibraryGroupName = "PressureGroup";
+            this.messagelibrarydynamicsconvertercf2.MessageLibraryGroupResolver = m_Text10_21_MessageLibraryGroupResolver;
+            
+            this.DrawingPrimitives.Add(m_SymbolControl2);
+            this.DrawingPrimitives.Add(m_SymbolControl1);
+            this.DrawingPrimitives.Add(m_Text5);
+            this.DrawingPrimitives.Add(m_Picture1);
+            this.DrawingPrimitives.Add(m_Text15);
+            this.DrawingPrimitives.Add(m_AnalogNumeric1);
+            this.DrawingPrimitives.Add(m_Text1);
+            this.DrawingPrimitives.Add(m_AnalogNumeric2);
+            this.DrawingPrimitives.Add(m_Text2);
+            this.DrawingPrimitives.Add(m_numFullScaleCounts);
+            this.DrawingPrimitives.Add(m_Text3);
+            this.DrawingPrimitives.Add(m_btnGetFullScale);
+            this.DrawingPrimitives.Add(m_AnalogNumeric4);
+            this.DrawingPrimitives.Add(m_Text6);
+            this.DrawingPrimitives.Add(m_numMinScaleCounts);
+            this.DrawingPrimitives.Add(m_Text7);
+            this.DrawingPrimitives.Add(m_btnGetMinScale);
+            this.DrawingPrimitives.Add(m_Text8);
+            this.DrawingPrimitives.Add(m_Picture2);
+            this.DrawingPrimitives.Add(m_numCurrentCounts);
+            this.DrawingPrimitives.Add(m_btnSave);
+            this.DrawingPrimitives.Add(m_lblSave);
+            this.DrawingPrimitives.Add(m_Text9);
+            this.DrawingPrimitives.Add(m_Text10);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.ClientSize = new System.Drawing.Size(800, 600);
+            
+            this.InstanceName = null;
+            this.Location = new System.Drawing.Point(0, 0);
+            this.ModalScreen = true;
+            this.Name = "OpenLoop2HydraulicPressure";
+            this.PopupScreen = false;
+            this.ScreenID = null;
+            this.ScreenTitle = "";
+            this.StyleName = "";
+            this.WindowState = System.Windows.Forms.FormWindowState.Normal;
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Picture1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text15)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_numFullScaleCounts)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_btnGetFullScale)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_AnalogNumeric4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_numMinScaleCounts)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_btnGetMinScale)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Picture2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_numCurrentCounts)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_btnSave)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_lblSave)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_Text10)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// Method to build alias instance
+        /// </summary>
+        /// <returns></returns>
+        protected override AliasInstancesCF CreateInstanceData()
+        {
+            List<AliasInstanceCF> instances = new List<AliasInstanceCF>(1);
+            instances.Add(this.CreateInstanceData_Default());
+            return new AliasInstancesCF(){ Instances = instances.ToArray()};
+        }
+
+        private AliasInstanceCF CreateInstanceData_Default()
+        {
+            return new AliasInstanceCF(){  Name = "Default", Values = new AliasValueCF[0]};
+        }
+
+        /// <summary>
+        /// Method to bind aliases
+        /// </summary>
+        protected override void BindAliases()
+        {
+        }
+
+        /// <summary>
+        ///  Disposes the used resources
+        /// </summary>
+        /// <param name="disposing"></param>
+        protected override void Dispose(bool disposing)
+        {
+            base.Dispose(disposing);
+            components.Dispose();
+        }
+
+        private void m_Picture1_Action_MouseUp(object sender, EventArgs e)
+        {
+            Globals.Hydraulic_Pressures_Setup.Show();
+        }
+
+        private void m_Text15_Action_MouseUp(object sender, EventArgs e)
+        {
+            Globals.Hydraulic_Pressures_Setup.Show();
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        private void ApplyLanguageInternal()
+        {
+            Peldevio.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager multiLanguageResourceManager = new Peldevio.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager(typeof(OpenLoop2HydraulicPressure));
+            this.m_Text5.Text = multiLanguageResourceManager.GetText("OpenLoop2HydraulicPressure.Text5.Text", "OPEN LOOP 2 HYDRAULIC PRESSURE");
+            this.m_Text15.Text = multiLanguageResourceManager.GetText("OpenLoop2HydraulicPressure.Text15.Text", "Back");
+            this.m_Text1.Text = multiLanguageResourceManager.GetText("OpenLoop2HydraulicPressure.Text1.Text", "Average Counts");
+            this.m_Text2.Text = multiLanguageResourceManager.GetText("OpenLoop2HydraulicPressure.Text2.Text", "Full-Scale Reading");
+            this.m_Text3.Text = multiLanguageResourceManager.GetText("OpenLoop2HydraulicPressure.Text3.Text", "Full-Scale Counts");
+            this.m_Text6.Text = multiLanguageResourceManager.GetText("OpenLoop2HydraulicPressure.Text6.Text", "Min-Scale Reading");
+            this.m_Text7.Text = multiLanguageResourceManager.GetText("OpenLoop2HydraulicPressure.Text7.Text", "Min-Scale Counts");
+            this.m_Text8.Text = multiLanguageResourceManager.GetText("OpenLoop2HydraulicPressure.Text8.Text", "Press the        button\nto capture the current counts");
+            this.m_lblSave.Text = multiLanguageResourceManager.GetText("OpenLoop2HydraulicPressure.lblSave.Text", "Save");
+            Peldevio.ApplicationFramework.Common.MultiLanguage.MultiLanguageCFExtension.ApplyResourcesOnForm(this);
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        protected override void ApplyLanguage()
+        {
+            this.ApplyLanguageInternal();
+            base.ApplyLanguage();
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public override void ConnectDataBindings()
+        {
+            base.ConnectDataBindings();
+            Peldevio.ApplicationFramework.Common.Data.DynamicBinding dynBinding_1 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.OpenLoop2HydPress_CurrentCounts_Hidden"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            this.m_numCurrentCounts.DataBindings.Add(dynBinding_1);
+            this.m_DynamicBindings.Add(dynBinding_1);
+            Peldevio.ApplicationFramework.Common.Data.DynamicBinding dynBinding_2 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.OpenLoop2HydPress_MinScaleCounts"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            this.m_numMinScaleCounts.DataBindings.Add(dynBinding_2);
+            this.m_DynamicBindings.Add(dynBinding_2);
+            Peldevio.ApplicationFramework.Common.Data.DynamicBinding dynBinding_3 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Text", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Units_Imperial_or_Metric"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, this.messagelibrarydynamicsconvertercf2);
+            this.m_Text10.DataBindings.Add(dynBinding_3);
+            this.m_DynamicBindings.Add(dynBinding_3);
+            Peldevio.ApplicationFramework.Common.Data.DynamicBinding dynBinding_4 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Text", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.Units_Imperial_or_Metric"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, this.messagelibrarydynamicsconvertercf1);
+            this.m_Text9.DataBindings.Add(dynBinding_4);
+            this.m_DynamicBindings.Add(dynBinding_4);
+            Peldevio.ApplicationFramework.Common.Data.DynamicBinding dynBinding_5 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.OpenLoop2HydPress_FullScaleReading"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            this.m_AnalogNumeric2.DataBindings.Add(dynBinding_5);
+            this.m_DynamicBindings.Add(dynBinding_5);
+            Peldevio.ApplicationFramework.Common.Data.DynamicBinding dynBinding_6 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.OpenLoop2HydPress_AverageCounts"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            this.m_AnalogNumeric1.DataBindings.Add(dynBinding_6);
+            this.m_DynamicBindings.Add(dynBinding_6);
+            Peldevio.ApplicationFramework.Common.Data.DynamicBinding dynBinding_7 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.OpenLoop2HydPress_MinScaleReading"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            this.m_AnalogNumeric4.DataBindings.Add(dynBinding_7);
+            this.m_DynamicBindings.Add(dynBinding_7);
+            Peldevio.ApplicationFramework.Common.Data.DynamicBinding dynBinding_8 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.OpenLoop2HydPress_FullScaleCounts"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            this.m_numFullScaleCounts.DataBindings.Add(dynBinding_8);
+            this.m_DynamicBindings.Add(dynBinding_8);
+        }
     }
 }

@@ -162,6 +162,12 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
             }
         }
 
+        /// <summary>Applies the current language's texts to the screens created so far.</summary>
+        internal static void ReapplyLanguage()
+        {
+            foreach (ScreenForm screen in s_Screens.Values) screen.ReapplyLanguage();
+        }
+
         /// <summary>Creates the global objects of the project's namespace, in order.</summary>
         protected static void Instanciate(params string[] names)
         {

@@ -132,7 +132,7 @@ namespace Peldevio.ApplicationFramework.Controls.Logic
     }
 
     /// <summary>A list of rows with the columns it is configured with; each column shows the row's property named by its MappingName.</summary>
-    public class ColumnViewerCF : ControlCF
+    public abstract class ColumnViewerCF : ControlCF
     {
         private readonly ListView m_List = new ListView { View = View.Details, FullRowSelect = true, Dock = DockStyle.Fill };
         private IColumnInfo[] m_Columns = new IColumnInfo[0];
@@ -150,8 +150,12 @@ namespace Peldevio.ApplicationFramework.Controls.Logic
                 m_Columns = value;
                 m_List.Columns.Clear();
                 foreach (IColumnInfo column in value) m_List.Columns.Add(column.HeaderName, (int)column.ColumnWidth);
+                ShowRows();
             }
         }
+
+        /// <summary>The rows to list, in order.</summary>
+        protected abstract IEnumerable<object> Rows { get; }
 
         protected override void OnFontChanged(EventArgs e)
         {
@@ -159,11 +163,11 @@ namespace Peldevio.ApplicationFramework.Controls.Logic
             m_List.Font = Font;
         }
 
-        protected void ShowRows(IEnumerable<object> rows)
+        protected void ShowRows()
         {
             m_List.BeginUpdate();
             m_List.Items.Clear();
-            foreach (object row in rows)
+            foreach (object row in Rows)
                 m_List.Items.Add(new ListViewItem(m_Columns.Select(column => CellText(row, column.MappingName)).ToArray()));
             m_List.EndUpdate();
         }
@@ -184,8 +188,7 @@ namespace Peldevio.ApplicationFramework.Controls.Alarm
     {
         public AlarmViewer()
         {
-            Tools.Alarm.AlarmServer.AlarmsChanged += (sender, e) => ShowAlarms();
-            ShowAlarms();
+            Tools.Alarm.AlarmServer.AlarmsChanged += (sender, e) => ShowRows();
         }
 
         public bool AcknowledgeAllButtonIsVisible { get; set; }
@@ -207,10 +210,13 @@ namespace Peldevio.ApplicationFramework.Controls.Alarm
             if (server != null) server.AcknowledgeAll();
         }
 
-        private void ShowAlarms()
+        protected override IEnumerable<object> Rows
         {
-            Tools.Alarm.AlarmServer server = GlobalsBase.FindObject<Tools.Alarm.AlarmServer>();
-            ShowRows(server == null ? new object[0] : server.ListedItems.OrderByDescending(item => item.ActiveTime).Cast<object>());
+            get
+            {
+                Tools.Alarm.AlarmServer server = GlobalsBase.FindObject<Tools.Alarm.AlarmServer>();
+                return server == null ? new object[0] : server.ListedItems.OrderByDescending(item => item.ActiveTime).Cast<object>();
+            }
         }
     }
 }
@@ -222,16 +228,18 @@ namespace Peldevio.ApplicationFramework.Controls.AuditTrail
     {
         public AuditTrailViewerCF()
         {
-            AuditTrailComponent.EntryAdded += (sender, e) => ShowEntries();
-            ShowEntries();
+            AuditTrailComponent.EntryAdded += (sender, e) => ShowRows();
         }
 
         public BrushCF ColumnHeaderBackgroundColor { get; set; }
 
-        private void ShowEntries()
+        protected override IEnumerable<object> Rows
         {
-            AuditTrailComponent trail = GlobalsBase.FindObject<AuditTrailComponent>();
-            ShowRows(trail == null ? new object[0] : trail.Entries.AsEnumerable().Reverse().Cast<object>());
+            get
+            {
+                AuditTrailComponent trail = GlobalsBase.FindObject<AuditTrailComponent>();
+                return trail == null ? new object[0] : trail.Entries.AsEnumerable().Reverse().Cast<object>();
+            }
         }
     }
 }

@@ -6,7 +6,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Windows.Forms;
+using Peldevio.ApplicationFramework.Common.Service;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Interfaces.Events;
 
@@ -81,9 +81,8 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         /// <summary>Shows the controller that these tags stand for; nothing on the machine changes.</summary>
         public void SetActiveControllers()
         {
-            string text = string.Format(CultureInfo.InvariantCulture,
-                "Controller: {0} (stand-in PLC)\nValues file: {1}", GetType().Name, ValuesFile ?? "(none)");
-            MessageBox.Show(text, "Controller Settings");
+            HostDialogs.ShowList("Controller Settings", new[] { "Controller", "Values file" },
+                new[] { new[] { GetType().Name + " (stand-in PLC)", ValuesFile ?? "(none)" } });
         }
 
         /// <summary>The file of "Tag=Value" lines that the stand-in PLC reads, named on the command line.</summary>

@@ -150,9 +150,25 @@ namespace Peldevio.ApplicationFramework.Tools.Expressions
 
 namespace Peldevio.ApplicationFramework.Tools.MultiLanguage
 {
-    /// <summary>The texts of the project's languages; the project has its default texts only.</summary>
+    /// <summary>The project's languages; today the project has its default texts only.</summary>
     public class MultiLanguageServer : Component, ISupportInitialize
     {
+        public const string DefaultLanguage = "Default";
+
+        private readonly List<string> m_Languages = new List<string> { DefaultLanguage };
+
+        public IList<string> Languages { get { return m_Languages; } }
+
+        public string CurrentLanguage { get; private set; } = DefaultLanguage;
+
+        /// <summary>Makes the language current and applies its texts to the screens.</summary>
+        public void SetLanguage(string language)
+        {
+            if (!m_Languages.Contains(language)) throw new ArgumentException("No language named " + language);
+            CurrentLanguage = language;
+            GlobalsBase.ReapplyLanguage();
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual void ConnectDataBindings() { }
 

@@ -61,6 +61,21 @@ namespace ELECTRIC_BLENDER_MOTOR_CONTROL.Tests
             throw new TimeoutException("Waited in vain for " + what);
         }
 
+        /// <summary>Presses the control; the dialog of that title must open, and is handed to the caller while it is up.</summary>
+        public void PressIntoDialog(Func<Control> control, string title, Action<Form> useDialog)
+        {
+            MainWindow.BeginInvoke((Action)(() => Screen.Press(control())));
+            Form dialog = WaitFor(() => Ui(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == title && f.Visible)), "the " + title + " dialog");
+            Ui(() => useDialog(dialog));
+            WaitFor(() => Ui(() => dialog.Visible ? null : dialog), "the " + title + " dialog to close");
+        }
+
+        /// <summary>Closes a host dialog with its Close button.</summary>
+        public static void Close(Form dialog)
+        {
+            ((System.Windows.Forms.Button)dialog.Controls["Close"]).PerformClick();
+        }
+
         public void Dispose()
         {
             if (!MainWindow.IsDisposed) Ui(() => MainWindow.Close());

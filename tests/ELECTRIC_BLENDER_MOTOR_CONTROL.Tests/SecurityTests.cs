@@ -30,15 +30,6 @@ namespace ELECTRIC_BLENDER_MOTOR_CONTROL.Tests
             get { return (More)Globals.More.AdaptedObject; }
         }
 
-        /// <summary>Presses the control; the dialog of that title must open, and is handed to the caller while it is up.</summary>
-        private void PressIntoDialog(Func<Control> control, string title, Action<Form> useDialog)
-        {
-            m_Program.MainWindow.BeginInvoke((Action)(() => Screen.Press(control())));
-            Form dialog = m_Program.WaitFor(() => m_Program.Ui(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == title && f.Visible)), "the " + title + " dialog");
-            m_Program.Ui(() => useDialog(dialog));
-            m_Program.WaitFor(() => m_Program.Ui(() => dialog.Visible ? null : dialog), "the " + title + " dialog to close");
-        }
-
         private static void LogIn(Form dialog, string user, string password)
         {
             dialog.Controls["UserName"].Text = user;
@@ -60,7 +51,7 @@ namespace ELECTRIC_BLENDER_MOTOR_CONTROL.Tests
                 Assert.True(Screen.Control<PictureCF>(More, "m_picLock1").Visible);
                 Assert.False(Screen.Control<Button>(More, "m_Button1", typeof(Background)).Visible);
             });
-            PressIntoDialog(() => Screen.Control<Button>(More, "m_Button8"), "Login", dialog => LogIn(dialog, "supervisor", "2000"));
+            m_Program.PressIntoDialog(() => Screen.Control<Button>(More, "m_Button8"), "Login", dialog => LogIn(dialog, "supervisor", "2000"));
             AssertShown(Globals.Hardware_Setup.AdaptedObject);
             m_Program.Ui(() =>
             {
@@ -85,7 +76,7 @@ namespace ELECTRIC_BLENDER_MOTOR_CONTROL.Tests
         public void AUserWithoutTheGroupOrAWrongPasswordStaysOut()
         {
             m_Program.Ui(() => Globals.More.Show());
-            PressIntoDialog(() => Screen.Control<Button>(More, "m_Button8"), "Login", dialog =>
+            m_Program.PressIntoDialog(() => Screen.Control<Button>(More, "m_Button8"), "Login", dialog =>
             {
                 LogIn(dialog, "supervisor", "wrong");
                 Assert.True(dialog.Visible);
@@ -94,7 +85,7 @@ namespace ELECTRIC_BLENDER_MOTOR_CONTROL.Tests
             m_Program.Ui(() => Assert.Equal("", (string)Globals.Tags.SystemTagCurrentUser.Value));
             AssertShown(More);
 
-            PressIntoDialog(() => Screen.Control<Button>(More, "m_Button8"), "Login", dialog => LogIn(dialog, "technician", "3000"));
+            m_Program.PressIntoDialog(() => Screen.Control<Button>(More, "m_Button8"), "Login", dialog => LogIn(dialog, "technician", "3000"));
             m_Program.Ui(() => Assert.Equal("technician", (string)Globals.Tags.SystemTagCurrentUser.Value));
             AssertShown(More);
         }
@@ -109,10 +100,10 @@ namespace ELECTRIC_BLENDER_MOTOR_CONTROL.Tests
             });
             int entries = m_Program.Ui(() => Globals.AuditTrail.Entries.Count);
             string[] users = null;
-            PressIntoDialog(() => Screen.Control<Button>(More, "m_btnUsers"), "Users", dialog =>
+            m_Program.PressIntoDialog(() => Screen.Control<Button>(More, "m_btnUsers"), "Users", dialog =>
             {
                 users = dialog.Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().Select(item => item.Text + ": " + item.SubItems[1].Text).ToArray();
-                ((System.Windows.Forms.Button)dialog.Controls["Close"]).PerformClick();
+                Program.Close(dialog);
             });
             Assert.Contains("admin: Administrators", users);
             Assert.Contains("supervisor: Supervisors", users);
