@@ -4,7 +4,8 @@ using Peldevio.ApplicationFramework.Generated;
 using Peldevio.ApplicationFramework.Interfaces;
 using Xunit;
 using Button = Peldevio.ApplicationFramework.Controls.Controls.Button;
-using SymbolCF = Peldevio.ApplicationFramework.Controls.Symbol.SymbolCF;
+using AnalogNumeric = Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric;
+using Label = Peldevio.ApplicationFramework.Controls.Controls.Label;
 
 namespace ELECTRIC_BLENDER_MOTOR_CONTROL.Tests
 {
@@ -56,6 +57,56 @@ namespace ELECTRIC_BLENDER_MOTOR_CONTROL.Tests
                 Assert.Same(Globals.Diagnostics.AdaptedObject, Shown());
                 PressOnBar("m_picLogo");
                 Assert.Same(Globals.Logo_Screen.AdaptedObject, Shown());
+            });
+        }
+
+        [Fact]
+        public void HomeShowsTheComputedPressuresWithTheirUnit()
+        {
+            m_Program.Ui(() =>
+            {
+                Globals.Tags.Units_Imperial_or_Metric.Value = 0;
+                Globals.Tags.Auger1HydPressure.Value = 0;
+                Globals.Tags.Auger1HydPressure.Value = 1234;
+                Globals.Tags.SuctionPumpHydraulicPress.Value = 0;
+                Globals.Tags.SuctionPumpHydraulicPress.Value = 2500;
+                object home = Globals.Main_Screen.AdaptedObject;
+                Assert.Equal("12.34psi", Screen.Control<AnalogNumeric>(home, "m_AnalogNumeric4").Text);
+                Assert.Equal("Auger 1", Screen.Control<Label>(home, "m_Text13").Text);
+                Assert.Equal("25.00psi", Screen.Control<AnalogNumeric>(home, "m_AnalogNumeric1").Text);
+            });
+        }
+
+        [Fact]
+        public void MoreLeadsToHardwareSetupWhichLeadsToTheSetupScreensAndBack()
+        {
+            m_Program.Ui(() =>
+            {
+                Globals.Security.Login("supervisor", "2000");
+                try
+                {
+                    Globals.More.Show();
+                    Screen.Press(Screen.Control<Button>(Globals.More.AdaptedObject, "m_Button8"));
+                    object setup = Shown();
+                    Assert.Same(Globals.Hardware_Setup.AdaptedObject, setup);
+                    Assert.Equal(6, (int)Globals.Tags.Global_CurrentScreen.Value);
+                    Screen.Press(Screen.Control<Button>(setup, "m_Button1"));
+                    Assert.Same(Globals.Hydraulic_Pressures_Setup.AdaptedObject, Shown());
+                    Screen.Press(Screen.Control<Label>(Shown(), "m_Text15"));
+                    Assert.Same(setup, Shown());
+                    Screen.Press(Screen.Control<Button>(setup, "m_Button2"));
+                    Assert.Same(Globals.Motor_RPM.AdaptedObject, Shown());
+                    Screen.Press(Screen.Control<Label>(Shown(), "m_Text15"));
+                    Screen.Press(Screen.Control<Button>(setup, "m_Button3"));
+                    Assert.Same(Globals.HydraulicTemperature.AdaptedObject, Shown());
+                    Screen.Press(Screen.Control<Label>(Shown(), "m_Text15"));
+                    Screen.Press(Screen.Control<Label>(setup, "m_Text15"));
+                    Assert.Same(Globals.More.AdaptedObject, Shown());
+                }
+                finally
+                {
+                    Globals.Security.Logout();
+                }
             });
         }
 
