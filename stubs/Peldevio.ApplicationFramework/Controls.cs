@@ -176,7 +176,7 @@ namespace Peldevio.ApplicationFramework.Controls.Logic
         {
             PropertyInfo property = row.GetType().GetProperty(mappingName);
             object value = property == null ? null : property.GetValue(row, null);
-            return value is DateTime ? ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) : Convert.ToString(value, CultureInfo.InvariantCulture);
+            return value is DateTime ? ((DateTime)value).ToString("MM-dd HH:mm:ss", CultureInfo.InvariantCulture) : Convert.ToString(value, CultureInfo.InvariantCulture);
         }
     }
 }
