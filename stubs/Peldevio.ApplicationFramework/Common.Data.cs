@@ -14,13 +14,10 @@ namespace Peldevio.ApplicationFramework.Common.Data
     /// <summary>Stands for one data item of a global object, named as "Object.Item".</summary>
     public class DataItemProxy
     {
-        internal DataItemProxy(string name, GlobalDataItem item)
+        internal DataItemProxy(GlobalDataItem item)
         {
-            Name = name;
             DataItem = item;
         }
-
-        public string Name { get; private set; }
 
         internal GlobalDataItem DataItem { get; private set; }
     }
@@ -34,7 +31,7 @@ namespace Peldevio.ApplicationFramework.Common.Data
             GlobalController controller = parts.Length == 2 ? GlobalsBase.FindObject(parts[0]) as GlobalController : null;
             GlobalDataItem item = controller == null ? null : controller.GetDataItem(parts[1]);
             if (item == null) throw new ArgumentException("No data item named " + name, "name");
-            return new DataItemProxy(name, item);
+            return new DataItemProxy(item);
         }
     }
 

@@ -18,11 +18,6 @@ namespace Peldevio.ApplicationFramework.Interfaces
 
         public object Value { get { return m_Value ?? 0; } }
 
-        public bool IsNumeric
-        {
-            get { double d; return TryGetDouble(out d); }
-        }
-
         public bool TryGetDouble(out double result)
         {
             object v = Value;

@@ -109,7 +109,6 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
 
         public AlarmState State { get { return m_State; } }
         public DateTime? ActiveTime { get; private set; }
-        public DateTime? AcknowledgeTime { get; private set; }
         public string DisplayText { get { return StaticText ?? DefaultText; } }
         public string DisplayState { get { return m_State.ToString(); } }
 
@@ -150,7 +149,6 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
         public void Acknowledge()
         {
             if (m_State != AlarmState.Active && m_State != AlarmState.Inactive) return;
-            AcknowledgeTime = DateTime.Now;
             SetState(m_State == AlarmState.Active ? AlarmState.Acknowledged : AlarmState.Normal);
         }
 
