@@ -33,6 +33,13 @@ namespace Peldevio.ApplicationFramework.Controls.Symbol
     public class SymbolCF : PictureCF
     {
         public SymbolIntervalMapper SymbolIntervalMapper { get; set; }
+
+        /// <summary>The symbol of the interval that holds the value, else the symbol's own.</summary>
+        public new string SymbolName
+        {
+            get { return MapSymbol(SymbolIntervalMapper, base.SymbolName); }
+            set { base.SymbolName = value; }
+        }
     }
 }
 

@@ -132,9 +132,12 @@ namespace ELECTRIC_BLENDER_MOTOR_CONTROL.Tests
                 Assert.Equal("ON", hydraulic.Text);
                 Assert.False(speed.Enabled);
 
+                SymbolCF power = Screen.Control<SymbolCF>(bar, "m_btnDischargeMotorPower", typeof(Background));
+                Assert.Equal("power button red 54x54", power.SymbolName);
                 tags.SlurryMotorOn.Value = 1;
                 tags.DischargeSpeedPercent.Value = 40;
                 Assert.Equal("ON", discharge.Text);
+                Assert.Equal("power button green 54x54", power.SymbolName);
                 Assert.True(speed.Enabled);
                 Assert.Equal("40", speed.Text);
 
