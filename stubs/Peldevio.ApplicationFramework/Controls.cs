@@ -102,10 +102,7 @@ namespace Peldevio.ApplicationFramework.Controls.RollerPanel
             for (int offset = -1; offset <= 1; offset++)
             {
                 if (index + offset < 0 || index + offset >= IntervalMapper.Intervals.Count) continue;
-                Color color = Foreground;
-                if (offset == 0) Foreground = base.Enabled ? SelectedForeground : Color.Gray;
-                DrawText(g, IntervalMapper.Intervals[index + offset].Value, new Rectangle(0, row * (offset + 1), Width, row));
-                Foreground = color;
+                DrawText(g, IntervalMapper.Intervals[index + offset].Value, new Rectangle(0, row * (offset + 1), Width, row), offset == 0 ? SelectedForeground : Foreground);
             }
         }
     }
