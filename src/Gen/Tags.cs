@@ -98,6 +98,7 @@ namespace Peldevio.ApplicationFramework.Generated
                 }
                 else
                 {
+                    Globals.Tags.Global_SupervisorLoggedIn.Value = false;
                     Globals.Tags.Global_UserLoggedIn.Value = true;
                 }
             }

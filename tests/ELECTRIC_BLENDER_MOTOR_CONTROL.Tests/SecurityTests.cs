@@ -91,6 +91,25 @@ namespace ELECTRIC_BLENDER_MOTOR_CONTROL.Tests
         }
 
         [Fact]
+        public void AnotherUserLoggingInOverASupervisorLosesTheSupervisorFlag()
+        {
+            m_Program.Ui(() =>
+            {
+                Globals.More.Show();
+                Globals.Security.Login("supervisor", "2000");
+                Assert.False(Screen.Control<PictureCF>(More, "m_picLock5").Visible);
+            });
+            m_Program.PressIntoDialog(() => Screen.Control<Button>(More, "m_btnAudit"), "Login", dialog => LogIn(dialog, "technician", "3000"));
+            m_Program.Ui(() =>
+            {
+                Assert.Equal("technician", (string)Globals.Tags.SystemTagCurrentUser.Value);
+                Assert.True((bool)Globals.Tags.Global_UserLoggedIn.Value);
+                Assert.False((bool)Globals.Tags.Global_SupervisorLoggedIn.Value);
+                Assert.True(Screen.Control<PictureCF>(More, "m_picLock5").Visible);
+            });
+        }
+
+        [Fact]
         public void UserAccountsLogsAndShowsTheUsersDialog()
         {
             m_Program.Ui(() =>
