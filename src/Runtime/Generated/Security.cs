@@ -1,10 +1,12 @@
 namespace Peldevio.ApplicationFramework.Generated
 {
+	using System.Configuration;
 	using Peldevio.ApplicationFramework.Interfaces;
 	using Peldevio.ApplicationFramework.Tools;
 
 	/// <summary>
 	/// The project's users and groups. Each group stands for the security groups that the screens require.
+	/// The users' passwords are settings of the program's configuration file.
 	/// </summary>
 	public class Security : SecurityManager
 	{
@@ -47,16 +49,16 @@ namespace Peldevio.ApplicationFramework.Generated
 			// Users
 			// 
 			this.m_Admin.Username = "admin";
-			this.m_Admin.Password = "1000";
+			this.m_Admin.Password = ConfigurationManager.AppSettings["AdminPassword"];
 			this.m_Admin.SecurityGroups.Add(this.m_Administrators);
 			this.m_Supervisor.Username = "supervisor";
-			this.m_Supervisor.Password = "2000";
+			this.m_Supervisor.Password = ConfigurationManager.AppSettings["SupervisorPassword"];
 			this.m_Supervisor.SecurityGroups.Add(this.m_Supervisors);
 			this.m_Technician.Username = "technician";
-			this.m_Technician.Password = "3000";
+			this.m_Technician.Password = ConfigurationManager.AppSettings["TechnicianPassword"];
 			this.m_Technician.SecurityGroups.Add(this.m_Maintenance);
 			this.m_SuperUser.Username = "superuser";
-			this.m_SuperUser.Password = "4000";
+			this.m_SuperUser.Password = ConfigurationManager.AppSettings["SuperUserPassword"];
 			this.m_SuperUser.SecurityGroups.Add(this.m_SuperUsers);
 			// 
 			// Security
