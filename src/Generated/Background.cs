@@ -63,22 +63,22 @@ namespace Peldevio.ApplicationFramework.Generated
 
 		private void btnHomeWhite_Click(object sender, EventArgs e)
 		{
-			Globals.Tags.Global_CurrentScreen.Value = (int)2;
+			Globals.Tags.Global_CurrentScreen.Value = 2;
 		}
 
 		private void btnHome_Click(object sender, EventArgs e)
 		{
-			Globals.Tags.Global_CurrentScreen.Value = (int)2;
+			Globals.Tags.Global_CurrentScreen.Value = 2;
 		}
 
 		private void btnHammer_Click(object sender, EventArgs e)
 		{
-			Globals.Tags.Global_CurrentScreen.Value = (int)6;
+			Globals.Tags.Global_CurrentScreen.Value = 6;
 		}
 
 		private void btnHammerWhite_Click(object sender, EventArgs e)
 		{
-			Globals.Tags.Global_CurrentScreen.Value = (int)6;
+			Globals.Tags.Global_CurrentScreen.Value = 6;
 		}
 
 		private void btnLogout_Click(object sender, EventArgs e)
@@ -94,22 +94,22 @@ namespace Peldevio.ApplicationFramework.Generated
 
 		private void btnAlarms_Click(object sender, EventArgs e)
 		{
-			Globals.Tags.Global_CurrentScreen.Value = (int)3;
+			Globals.Tags.Global_CurrentScreen.Value = 3;
 		}
 
 		private void btnAlarmsWhite_Click(object sender, EventArgs e)
 		{
-			Globals.Tags.Global_CurrentScreen.Value = (int)3;
+			Globals.Tags.Global_CurrentScreen.Value = 3;
 		}
 
 		private void btnDiag_Click(object sender, EventArgs e)
 		{
-			Globals.Tags.Global_CurrentScreen.Value = (int)4;
+			Globals.Tags.Global_CurrentScreen.Value = 4;
 		}
 
 		private void btnDiagWhite_Click(object sender, EventArgs e)
 		{
-			Globals.Tags.Global_CurrentScreen.Value = (int)4;
+			Globals.Tags.Global_CurrentScreen.Value = 4;
 		}
 
 		private void DownButton_Click(object sender, EventArgs e)

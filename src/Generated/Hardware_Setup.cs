@@ -407,7 +407,7 @@ namespace Peldevio.ApplicationFramework.Generated
         
         private void Hardware_Setup_Opened(object sender, System.EventArgs e)
         {
-            Globals.Tags.Global_CurrentScreen.Value = (global::Peldevio.ApplicationFramework.Interfaces.VariantValue)(6);
+            Globals.Tags.Global_CurrentScreen.Value = 6;
         }
     }
 }

@@ -988,11 +988,11 @@ namespace Peldevio.ApplicationFramework.Generated
         }
         private void btnSave_Click(object sender, System.EventArgs e)
         {
-            Globals.Tags.ButtonPress.SetAnalog((VariantValue)6);
+            Globals.Tags.ButtonPress.SetAnalog(6);
         }
         private void lblSave_MouseUp(object sender, MouseEventArgs e)
         {
-            Globals.Tags.ButtonPress.SetAnalog((VariantValue)6);
+            Globals.Tags.ButtonPress.SetAnalog(6);
         }
     }
 }
