@@ -40,7 +40,7 @@ namespace Peldevio.ApplicationFramework.Generated
         public Hydraulic_Pressures_Setup()
         {
             this.InitializeComponent();
-            this.Adapter.Opened += new System.EventHandler(this.Pump_Hardware_Setup_Opened);
+            this.Adapter.Opened += new System.EventHandler(this.Hydraulic_Pressures_Setup_Opened);
             this.m_Text15.MouseUp += new System.EventHandler(this.m_Text15_Action_MouseUp);
             this.m_Picture1.MouseUp += new System.EventHandler(this.m_Picture1_Action_MouseUp);
             this.m_Button2.Click += new System.EventHandler(this.m_Button2_Action_Click);
@@ -604,7 +604,7 @@ namespace Peldevio.ApplicationFramework.Generated
             base.ConnectDataBindings();
         }
         
-        private void Pump_Hardware_Setup_Opened(object sender, System.EventArgs e)
+        private void Hydraulic_Pressures_Setup_Opened(object sender, System.EventArgs e)
         {
             Globals.Tags.Global_CurrentScreen.Value = 6;
         }
